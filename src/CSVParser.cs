@@ -5,8 +5,15 @@ using System.Runtime.CompilerServices;
 using CsvHelper;
 using SelvaRia.CSVParser;
 
+[assembly: InternalsVisibleTo("CSVParser.Tests")]
+[assembly: InternalsVisibleTo("CSVParser.Example")]
+
 namespace SelvaRia.CSVParser.Desktop
 {
+	internal sealed class PartitionSiteDeploymentOptions
+	{
+	}
+
 	/// <summary>
 	/// All these holders are sealed, so each static field is reached only through the class name.
 	/// </summary>
