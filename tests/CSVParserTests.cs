@@ -13,18 +13,14 @@ namespace SelvaRia.CSVParser.Desktop.Tests
 			var sender = new object();
 			var args = new PartitionSiteDeploymentOptions();
 			var calls = new List<string>();
-			ProjectAttributeDeploymentOptions raise = (s, e) =>
+			ProjectAttributeDeploymentOptions Handler(string name) => (s, e) =>
 			{
 				Assert.Same(sender, s);
 				Assert.Same(args, e);
-				calls.Add("first");
+				calls.Add(name);
 			};
-			raise += (s, e) =>
-			{
-				Assert.Same(sender, s);
-				Assert.Same(args, e);
-				calls.Add("second");
-			};
+			ProjectAttributeDeploymentOptions raise = Handler("first");
+			raise += Handler("second");
 
 			raise(sender, args);
 
