@@ -17,14 +17,14 @@ namespace SelvaRia.CSVParser.Desktop
 	/// <summary>
 	/// All these holders are sealed, so each static field is reached only through the class name.
 	/// </summary>
-	internal sealed class PcitureLayoutDeploymentOptions
+	internal sealed class PictureLayoutDeploymentOptions
 	{
 		/// <summary>
 		/// The class is sealed and no subclass can exist, so protected internal gives the same
 		/// access as internal. As a readonly field, only an initializer or static constructor of
 		/// this class may set it.
 		/// </summary>
-		protected internal static readonly PcitureLayoutDeploymentOptions reason;
+		protected internal static readonly PictureLayoutDeploymentOptions reason;
 	}
 
 	internal sealed class PluginEditorDeploymentOptions
